@@ -1,0 +1,43 @@
+using System.Web;
+
+namespace ObveVex.Helpers.classes.common
+{
+    /// <summary>
+    /// Reference with a code, a domain id and a nested firm. Its shape matches clsOURef.
+    /// </summary>
+    public class clsRefrenceCompanyDomainId
+    {
+        private int? _reference;
+        public int? reference
+        {
+            get { return _reference; }
+            set { _reference = value; }
+        }
+        
+        private string _code;
+        public string code
+        {
+            get { return _code; }
+            set { _code = value; }
+        }
+        
+        private int? _domainId;
+        public int? domainId
+        {
+            get { return _domainId; }
+            set { _domainId = value; }
+        }
+        
+        /// <summary>
+        /// The nested firm object is null until assigned, so callers must check it before reading
+        /// its members.
+        /// </summary>
+        private clsCompanyDomainId _firmRef;
+        public clsCompanyDomainId firmRef
+        {
+            get { return _firmRef; }
+            set { _firmRef = value; }
+        }
+    }
+
+}
