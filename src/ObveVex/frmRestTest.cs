@@ -146,13 +146,14 @@ namespace ObveVex
 
         private async void btnLogin_Click(object sender, EventArgs e)
         {
+            GetParametersFromForm();
             // A fresh client GUID is generated on every login attempt. SetParametersToForm then
-            // writes it into the read-only token box, so GetParametersFromForm can parse it back.
+            // writes it into the read-only token box, with the endpoint paths built from what was typed.
             _clientToken = Guid.NewGuid();
+            DorraNixRestHelper.Instance().Initialize(_serverIP, _serverPort, _username, _password, _clientToken, _firmNo,_lang);
             // This also reseeds the parameter and variable grids with the sample rows and adds two
             // more blank parameter rows on each login.
             SetParametersToForm();
-            GetParametersFromForm();
             if (!string.IsNullOrEmpty(cmbUrl.SelectedItem.ToString()))
             {
                 DorraNixRestHelper.Instance().Initialize(_serverIP, _serverPort, _username, _password, _clientToken, _firmNo,_lang);
@@ -275,9 +276,10 @@ namespace ObveVex
                             _Variables.variableName = grdVaribles.Rows[i].Cells[0].Value.ToString();
                             _Variables.variableType = grdVaribles.Rows[i].Cells[1].Value.ToString();
                             _Variables.variableValue = grdVaribles.Rows[i].Cells[2].Value.ToString();
-                            // The list is recreated on every non-empty grid row. Only the last
-                            // filled variable row ends up in the request.
-                            _dqp.instance.variableValues = new List<VariableValue>();
+                            // The list is created only when it is absent, so every non-empty
+                            // variable row accumulates in order.
+                            if (_dqp.instance.variableValues == null)
+                                _dqp.instance.variableValues = new List<VariableValue>();
                             _dqp.instance.variableValues.Add(_Variables);
                         }
                     }
@@ -452,6 +454,14 @@ namespace ObveVex
                     // without UUID substitution.
                     _httpMethod = HttpMethod.Put;
                 }
+                else if (rbPatch.Checked)
+                {
+                    _httpMethod = new HttpMethod("PATCH");
+                }
+                else if (rbDelete.Checked)
+                {
+                    _httpMethod = HttpMethod.Delete;
+                }
 
                 _OrderUUID = txtOrderUUID.Text.Trim();
                 string _url = cmbOrderUrl.SelectedItem.ToString();
@@ -530,6 +540,14 @@ namespace ObveVex
                 else if (rbPut.Checked)
                 {
                     _httpMethod = HttpMethod.Put;
+                }
+                else if (rbPatch.Checked)
+                {
+                    _httpMethod = new HttpMethod("PATCH");
+                }
+                else if (rbDelete.Checked)
+                {
+                    _httpMethod = HttpMethod.Delete;
                 }
 
                 // The trimmed UUID is also stored in the static field, so it survives later
@@ -1614,6 +1632,14 @@ namespace ObveVex
                 else if (rbPut.Checked)
                 {
                     _httpMethod = HttpMethod.Put;
+                }
+                else if (rbPatch.Checked)
+                {
+                    _httpMethod = new HttpMethod("PATCH");
+                }
+                else if (rbDelete.Checked)
+                {
+                    _httpMethod = HttpMethod.Delete;
                 }
 
                 // The invoice UUID starts empty because the form never fills it. It must be typed

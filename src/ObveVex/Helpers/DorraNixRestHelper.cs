@@ -62,6 +62,7 @@ namespace ObveVex.Helpers
             this._clientToken = clientToken;
             this._firmNo = firmNo;
             this._lang = lang;
+            this.SetRestBaseEndPointAddress();
         }
 
         private void SetRestBaseEndPointAddress()
