@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json;
@@ -37,7 +36,7 @@ namespace ErpServer
 
         public StandInServer(int port)
         {
-            string folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
             _settings = JObject.Parse(File.ReadAllText(Path.Combine(folder, "settings.json")));
             _rows = JObject.Parse(File.ReadAllText(Path.Combine(folder, "rows.json")));
             _listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
