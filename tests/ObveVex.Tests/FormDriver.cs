@@ -48,21 +48,32 @@ namespace ObveVex.Tests
         {
             Control marshal = null;
             HandlerCount handlers = null;
+            Exception failure = null;
             using (ManualResetEventSlim ready = new ManualResetEventSlim())
             {
                 Thread thread = new Thread(() =>
                 {
-                    marshal = new Control();
-                    marshal.CreateControl();
-                    handlers = new HandlerCount(new WindowsFormsSynchronizationContext());
+                    try
+                    {
+                        marshal = new Control();
+                        marshal.CreateControl();
+                        handlers = new HandlerCount(new WindowsFormsSynchronizationContext());
+                    }
+                    catch (Exception err)
+                    {
+                        failure = err;
+                    }
                     ready.Set();
-                    Application.Run();
+                    if (failure == null)
+                        Application.Run();
                 });
                 thread.IsBackground = true;
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.Start();
                 ready.Wait();
             }
+            if (failure != null)
+                throw new InvalidOperationException("The UI thread could not start", failure);
             Handlers = handlers;
             return marshal;
         }
