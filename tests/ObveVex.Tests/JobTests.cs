@@ -31,7 +31,7 @@ namespace ObveVex.Tests
         }
 
         [Fact]
-        public void Logout_ClearsTheTokenAndTheServerRefusesItFromThenOn()
+        public async Task Logout_ClearsTheTokenAndTheServerRefusesItFromThenOn()
         {
             using (FormDriver ui = new FormDriver())
             {
@@ -44,7 +44,7 @@ namespace ObveVex.Tests
                 Assert.Equal("", ui.Text("txtToken"));
                 Assert.False(ui.Enabled("btnCall"));
                 Assert.False(ui.Enabled("btnMMSlip"));
-                var call = Task.Run(() => DorraNixRestHelper.Instance().RestServiceCall<object>("test", token, HttpMethod.Get)).Result;
+                var call = await DorraNixRestHelper.Instance().RestServiceCall<object>("test", token, HttpMethod.Get);
                 Assert.Equal("Invalid or expired auth_token", call.ErrorMessage);
 
                 FormDriver.On(() => ui.Get<Button>("btnLogout").PerformClick());

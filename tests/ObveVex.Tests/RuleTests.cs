@@ -37,11 +37,11 @@ namespace ObveVex.Tests
         }
 
         [Fact]
-        public void RestHelper_ReportsARefusedConnectionAndTheServersMessage()
+        public async Task RestHelper_ReportsARefusedConnectionAndTheServersMessage()
         {
             DorraNixRestHelper helper = DorraNixRestHelper.Instance();
             helper.Initialize("127.0.0.1", FormDriver.FreePort().ToString(), "admin", "<password>", Guid.NewGuid(), "1", "TRTR");
-            var refused = Task.Run(() => helper.GetAccessToken()).Result;
+            var refused = await helper.GetAccessToken();
             Assert.True(refused.HasError);
             Assert.NotEmpty(refused.ErrorMessage);
             Assert.Null(refused.Result);
@@ -52,11 +52,11 @@ namespace ObveVex.Tests
             try
             {
                 helper.Initialize("127.0.0.1", port.ToString(), "admin", "wrong", Guid.NewGuid(), "1", "TRTR");
-                Assert.Equal("Wrong user name or password", Task.Run(() => helper.GetAccessToken()).Result.ErrorMessage);
-                var call = Task.Run(() => helper.RestServiceCall<JObject>("test", "no-such-token", HttpMethod.Get)).Result;
+                Assert.Equal("Wrong user name or password", (await helper.GetAccessToken()).ErrorMessage);
+                var call = await helper.RestServiceCall<JObject>("test", "no-such-token", HttpMethod.Get);
                 Assert.Equal("Invalid or expired auth_token", call.ErrorMessage);
                 Assert.Null(call.Result);
-                Assert.Equal("Invalid or expired auth_token", Task.Run(() => helper.Logout("no-such-token")).Result.ErrorMessage);
+                Assert.Equal("Invalid or expired auth_token", (await helper.Logout("no-such-token")).ErrorMessage);
             }
             finally
             {
