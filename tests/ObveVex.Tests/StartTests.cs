@@ -2,6 +2,9 @@ using Xunit;
 
 namespace ObveVex.Tests
 {
+    /// <summary>
+    /// The start job: the window as Program creates it, before any other test has typed into one.
+    /// </summary>
     public class StartTests
     {
         [Fact]
