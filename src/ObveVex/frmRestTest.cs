@@ -148,7 +148,8 @@ namespace ObveVex
         {
             GetParametersFromForm();
             // A fresh client GUID is generated on every login attempt. SetParametersToForm then
-            // writes it into the read-only token box, with the endpoint paths built from what was typed.
+            // writes it into the read-only token box, with the endpoint paths built from what was
+            // typed.
             _clientToken = Guid.NewGuid();
             DorraNixRestHelper.Instance().Initialize(_serverIP, _serverPort, _username, _password, _clientToken, _firmNo,_lang);
             // This also reseeds the parameter and variable grids with the sample rows and adds two

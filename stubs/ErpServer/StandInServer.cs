@@ -3,6 +3,7 @@
 // and invoices kept in memory. The user it accepts sits in settings.json.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -92,7 +93,7 @@ namespace ErpServer
             context.Response.Close();
         }
 
-        private (int, JToken) Route(string method, string path, System.Collections.Specialized.NameValueCollection headers, string body)
+        private (int, JToken) Route(string method, string path, NameValueCollection headers, string body)
         {
             if (path == MainPath + "login")
                 return method == "POST" ? Login(headers["Authorization"]) : NotAllowed(method);

@@ -18,6 +18,9 @@ namespace NAF.Platform.Services.Client.Rest.Request
         public string ErrorMessageMember { get; private set; }
         public Dictionary<string, List<string>> Headers { get; private set; }
         public List<HttpStatusCode> SuccessCodes { get; private set; }
+        /// <summary>
+        /// The client always sets false, so certificates are checked as HttpClient does by default.
+        /// </summary>
         public bool IgnoreCertificateErrors { get; set; }
         public TimeSpan RequestTimeOut { get; set; }
 

@@ -14,13 +14,10 @@ namespace NAF.Platform.Services.Client.Rest
         public async Task<RestServiceCallResponse> CallRestServiceAsync<T>(RestRequestParameter request)
         {
             RestServiceCallResponse response = new RestServiceCallResponse();
-            HttpClientHandler handler = new HttpClientHandler();
-            if (request.IgnoreCertificateErrors)
-                handler.ServerCertificateCustomValidationCallback = (message, certificate, chain, errors) => true;
 
             try
             {
-                using (HttpClient client = new HttpClient(handler))
+                using (HttpClient client = new HttpClient())
                 using (HttpRequestMessage message = new HttpRequestMessage(request.Method, request.Url))
                 {
                     client.Timeout = request.RequestTimeOut;
