@@ -193,6 +193,8 @@ namespace ErpServer
             {
                 if (method == "GET")
                     return (200, new JObject() { ["items"] = new JArray(store) });
+                if (method == "PUT" || method == "PATCH" || method == "DELETE")
+                    return Change(method, segments[0], store, body);
                 if (method != "POST")
                     return NotAllowed(method);
                 // An invoice comes wrapped as {"data": ...}.
@@ -205,7 +207,7 @@ namespace ErpServer
 
             if (method != "GET")
                 return NotAllowed(method);
-            JObject found = store.FirstOrDefault(o => string.Equals((string)o["id"], segments[1], StringComparison.OrdinalIgnoreCase));
+            JObject found = Find(store, segments[1]);
             if (found == null)
                 return (404, Message(string.Format("No {0} with id {1}", segments[0], segments[1])));
             if (segments.Length == 2)
@@ -213,6 +215,42 @@ namespace ErpServer
             if (segments[2] == "Transactions")
                 return (200, found["transactions"] ?? new JObject() { ["items"] = new JArray() });
             return (404, Message("No route v1.0/" + string.Join("/", segments)));
+        }
+
+        /// <summary>
+        /// PUT replaces the members of the record that the body names by its "id", PATCH sets only
+        /// the members given, DELETE removes the record. Each answers with the record.
+        /// </summary>
+        private static (int, JToken) Change(string method, string collection, List<JObject> store, string body)
+        {
+            if (string.IsNullOrWhiteSpace(body))
+                return (400, Message(method + " needs the record as its JSON body"));
+            JObject given = JObject.Parse(body);
+            // An invoice may come wrapped as {"data": ...}, as on POST.
+            JObject change = given["data"] as JObject ?? given;
+            if (change["id"] == null)
+                return (400, Message("The body names no \"id\""));
+            JObject found = Find(store, (string)change["id"]);
+            if (found == null)
+                return (404, Message(string.Format("No {0} with id {1}", collection, change["id"])));
+
+            if (method == "DELETE")
+            {
+                store.Remove(found);
+                return (200, found);
+            }
+            string id = (string)found["id"];
+            if (method == "PUT")
+                found.RemoveAll();
+            foreach (JProperty member in change.Properties())
+                found[member.Name] = member.Value;
+            found["id"] = id;
+            return (200, found);
+        }
+
+        private static JObject Find(List<JObject> store, string id)
+        {
+            return store.FirstOrDefault(o => string.Equals((string)o["id"], id, StringComparison.OrdinalIgnoreCase));
         }
 
         private static (int, JToken) NotAllowed(string method)
