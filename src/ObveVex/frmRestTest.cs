@@ -451,8 +451,9 @@ namespace ObveVex
                 }
                 else if(rbPut.Checked)
                 {
-                    // PUT sends no body, because _requestText stays null. The selected URL is used
-                    // without UUID substitution.
+                    // PUT, like PATCH and DELETE, sends the result panel's text when its box is
+                    // checked, and no body otherwise. The selected URL is used without UUID
+                    // substitution.
                     _httpMethod = HttpMethod.Put;
                 }
                 else if (rbPatch.Checked)
@@ -462,6 +463,10 @@ namespace ObveVex
                 else if (rbDelete.Checked)
                 {
                     _httpMethod = HttpMethod.Delete;
+                }
+                if (!rbGet.Checked && !rbPost.Checked && chkuseresult.Checked)
+                {
+                    _requestText = txtResult.Text;
                 }
 
                 _OrderUUID = txtOrderUUID.Text.Trim();
@@ -549,6 +554,10 @@ namespace ObveVex
                 else if (rbDelete.Checked)
                 {
                     _httpMethod = HttpMethod.Delete;
+                }
+                if (!rbGet.Checked && !rbPost.Checked && chkuseresult.Checked)
+                {
+                    _requestText = txtResult.Text;
                 }
 
                 // The trimmed UUID is also stored in the static field, so it survives later
@@ -1641,6 +1650,10 @@ namespace ObveVex
                 else if (rbDelete.Checked)
                 {
                     _httpMethod = HttpMethod.Delete;
+                }
+                if (!rbGet.Checked && !rbPost.Checked && chkuseresult.Checked)
+                {
+                    _requestText = txtResult.Text;
                 }
 
                 // The invoice UUID starts empty because the form never fills it. It must be typed

@@ -106,5 +106,47 @@ namespace ObveVex.Tests
                 Assert.True(JToken.DeepEquals(posted, JObject.Parse(ui.Result)));
             }
         }
+
+        [Theory]
+        [InlineData("Orders", "v1.0/orders")]
+        [InlineData("MMSlips", "v1.0/mmslips")]
+        [InlineData("Invoices", "v1.0/loinvoices")]
+        public void PutThenDeleteWithTheResultPanelsJson(string tab, string collection)
+        {
+            string[] controls = FormDriver.TabControls[tab];
+            using (FormDriver ui = new FormDriver())
+            {
+                ui.Login();
+                ui.Choose(tab, "Post");
+                ui.Click(controls[0]);
+                string id = (string)JObject.Parse(ui.Result)["id"];
+                ui.Choose(tab, "Get");
+                ui.Select(controls[1], collection + "/{UUID}");
+                ui.Type(controls[2], id);
+                ui.Click(controls[0]);
+                JObject changed = JObject.Parse(ui.Result);
+                changed["slipNumber"] = "S2";
+                ui.Type("txtResult", changed.ToString());
+
+                ui.Choose(tab, "Put");
+                ui.Select(controls[1], collection);
+                FormDriver.On(() => ui.Get<CheckBox>("chkuseresult").Checked = true);
+                ui.Click(controls[0]);
+                Assert.StartsWith("PUT /logo/rest/" + collection, ui.LastRequest);
+                Assert.True(JToken.DeepEquals(changed, ui.LastBody));
+                Assert.True(JToken.DeepEquals(changed, JObject.Parse(ui.Result)));
+
+                ui.Choose(tab, "Delete");
+                ui.Click(controls[0]);
+                Assert.True(JToken.DeepEquals(changed, JObject.Parse(ui.Result)));
+
+                ui.Choose(tab, "Get");
+                ui.Select(controls[1], collection + "/{UUID}");
+                ui.Click(controls[0]);
+                Assert.StartsWith("GET /logo/rest/" + collection + "/" + id, ui.LastRequest);
+                Assert.DoesNotContain("{", ui.LastRequest);
+                Assert.Equal(string.Format("No {0} with id {1}", collection.Substring(5), id), ui.Result);
+            }
+        }
     }
 }
