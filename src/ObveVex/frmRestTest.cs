@@ -649,9 +649,9 @@ namespace ObveVex
             trnItem.unitSetRef = new clsReferenceCode() { reference = 5};
             trnItem.divisionRef = new clsRefrenceCompanyDomainId() { code = "01", firmRef = new clsCompanyDomainId() { companynr = 1 } };
             // The warehouse firm reference is created without a company number. The line below
-            // sets the number only on the division reference.
+            // sets it.
             trnItem.sourceWHRef = new clsRefrenceCompanyDomainId() { code = "01.01.02", firmRef = new clsCompanyDomainId() };
-            trnItem.divisionRef.firmRef.companynr = 1;
+            trnItem.sourceWHRef.firmRef.companynr = 1;
 
             LoOrder.transactions.items.Add(trnItem);
 
@@ -680,7 +680,7 @@ namespace ObveVex
             trnItem.unitSetRef = new clsReferenceCode() { reference = 5 };
             trnItem.divisionRef = new clsRefrenceCompanyDomainId() { code = "01", firmRef = new clsCompanyDomainId() { companynr = 1 } };
             trnItem.sourceWHRef = new clsRefrenceCompanyDomainId() { code = "01.01.02", firmRef = new clsCompanyDomainId() };
-            trnItem.divisionRef.firmRef.companynr = 1;
+            trnItem.sourceWHRef.firmRef.companynr = 1;
 
             LoOrder.transactions.items.Add(trnItem);
             return LoOrder;
