@@ -1670,14 +1670,13 @@ namespace ObveVex
                         else
                             _url = _url.Replace("{UUID}", _InvoiceUUID.ToString().Trim());
                     }
-                }
-                    // This check sits outside the GET branch, so the query text is appended for
-                    // every HTTP method on entries 0 to 2. That includes POST and PUT.
+                    // As in the other tabs, the query text is appended only for GET requests, here
+                    // on entries 0 to 2.
                     if (txtInvoiceQuery.Text.Trim() != "" && cmbInvoiceUrl.SelectedIndex <=2)
                     {
                         _url += txtInvoiceQuery.Text.Trim();
                     }
-                
+                }
 
                 OperationResult<object> _Result = await DorraNixRestHelper.Instance().RestServiceCall<object>(_url, txtToken.Text, _httpMethod, _requestText,true);
                 if (!_Result.HasError)

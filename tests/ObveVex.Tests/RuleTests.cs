@@ -113,7 +113,7 @@ namespace ObveVex.Tests
         [InlineData("MMSlips", "Delete", 0, "DELETE /logo/rest/v1.0/mmslips")]
         [InlineData("Invoices", "Get", 1, "GET /logo/rest/v1.0/loinvoices/u1?limit=5")]
         [InlineData("Invoices", "Get", 3, "GET /logo/rest/v1.0/loinvoices/describe")]
-        [InlineData("Invoices", "Patch", 0, "PATCH /logo/rest/v1.0/loinvoices?limit=5")]
+        [InlineData("Invoices", "Patch", 0, "PATCH /logo/rest/v1.0/loinvoices")]
         public void EachTab_SendsTheChosenMethodToTheUrlBuiltFromTheUuidAndQueryText(string tab, string method, int url, string sent)
         {
             string[] controls = FormDriver.TabControls[tab];
