@@ -303,12 +303,11 @@ namespace ObveVex
                 {
                     DisplayResult(_dataQueryResult.Result.ToString());
 
-                    // Only the paging endpoints are shown in the grid. The last comparison starts
-                    // with "/", which no combo entry does.
+                    // Only the paging and browser-query-info endpoints are shown in the grid.
                     if (cmbUrl.SelectedItem.ToString() == "dataQuery/first"
                         || cmbUrl.SelectedItem.ToString() == "dataQuery/next"
                         || cmbUrl.SelectedItem.ToString() == "dataQuery/previous"
-                         || cmbUrl.SelectedItem.ToString() == "/dataQuery/getBrowserQueryInfo"
+                         || cmbUrl.SelectedItem.ToString() == "dataQuery/getBrowserQueryInfo"
                         )
                     {
 
