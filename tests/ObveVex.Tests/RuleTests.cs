@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ErpServer;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ObveVex.Helpers;
 using Xunit;
@@ -102,6 +103,17 @@ namespace ObveVex.Tests
             ui.Select("cmbUrl", url);
             ui.Click("btnCall");
             return ui.LastBody;
+        }
+
+        [Fact]
+        public void OrderDtos_TakeFractionalTotalsAndLineAmounts()
+        {
+            Data orders = JsonConvert.DeserializeObject<Data>(
+                "{\"items\":[{\"totalNet\":1770.5,\"transactions\":{\"items\":[{\"quantity\":2.5,\"price\":99.9,\"vATAmount\":17.98,\"total\":249.75}]}}]}");
+
+            Item order = orders.items.Single();
+            TrnItem line = order.transactions.items.Single();
+            Assert.Equal(new decimal?[] { 1770.5m, 2.5m, 99.9m, 17.98m, 249.75m }, new decimal?[] { order.totalNet, line.quantity, line.price, line.vATAmount, line.total });
         }
 
         [Theory]

@@ -63,14 +63,10 @@ namespace ObveVex.Helpers
         /// in the JSON cannot map to null; an absent value stays DateTime.MinValue.
         /// </summary>
         public DateTime orderDate { get; set; }
-        /// <summary>
-        /// The totals are whole-number ints, so a fractional amount in the payload does not fit
-        /// these fields as they stand.
-        /// </summary>
-        public Nullable<int> totalDiscounted { get; set; }
-        public Nullable<int> totalVat { get; set; }
-        public Nullable<int> totalGross { get; set; }
-        public Nullable<int> totalNet { get; set; }
+        public Nullable<decimal> totalDiscounted { get; set; }
+        public Nullable<decimal> totalVat { get; set; }
+        public Nullable<decimal> totalGross { get; set; }
+        public Nullable<decimal> totalNet { get; set; }
         public Nullable<int> print_Counter { get; set; }
         public Nullable<int> orderStatus { get; set; }
         public Nullable<int> paidOrder { get; set; }
@@ -172,23 +168,19 @@ namespace ObveVex.Helpers
         /// than null.
         /// </summary>
         public DateTime slipDate { get; set; }
-        public Nullable<int> quantity { get; set; }
-        /// <summary>
-        /// Quantity, price and the VAT fields are ints as well, so fractional values do not fit
-        /// them.
-        /// </summary>
-        public Nullable<int> price { get; set; }
-        public Nullable<int> total { get; set; }
-        public Nullable<int> vATRate { get; set; }
-        public Nullable<int> vATAmount { get; set; }
-        public Nullable<int> vATBase { get; set; }
+        public Nullable<decimal> quantity { get; set; }
+        public Nullable<decimal> price { get; set; }
+        public Nullable<decimal> total { get; set; }
+        public Nullable<decimal> vATRate { get; set; }
+        public Nullable<decimal> vATAmount { get; set; }
+        public Nullable<decimal> vATBase { get; set; }
         public Nullable<int> uOMMultiplier { get; set; }
         public Nullable<int> uOMDivisor { get; set; }
         /// <summary>
         /// Kept as a string, unlike slipDate.
         /// </summary>
         public String dueDate { get; set; }
-        public Nullable<int> netTotal { get; set; }
+        public Nullable<decimal> netTotal { get; set; }
         public Nullable<int> orderStatus { get; set; }
         public Nullable<int> sourceDemandTransRef { get; set; }
         public Nullable<int> previousStatus { get; set; }
