@@ -647,8 +647,8 @@ namespace ObveVex
             trnItem.uOMRef.uomsetref = new clsReferenceCode() { code = "05", reference = 5 };
             trnItem.unitSetRef = new clsReferenceCode() { reference = 5};
             trnItem.divisionRef = new clsRefrenceCompanyDomainId() { code = "01", firmRef = new clsCompanyDomainId() { companynr = 1 } };
-            // The warehouse firm reference is created without a company number. The line below
-            // sets it.
+            // The warehouse firm reference is created without a company number, which the line
+            // below sets.
             trnItem.sourceWHRef = new clsRefrenceCompanyDomainId() { code = "01.01.02", firmRef = new clsCompanyDomainId() };
             trnItem.sourceWHRef.firmRef.companynr = 1;
 
