@@ -44,7 +44,7 @@ namespace ObveVex
         /// </summary>
         private void InitializeComponent()
         {
-            this.txtMMSlipQuery = new System.Windows.Forms.GroupBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.chkuseresult = new System.Windows.Forms.CheckBox();
             this.httpMtd = new System.Windows.Forms.GroupBox();
             this.rbDelete = new System.Windows.Forms.RadioButton();
@@ -85,7 +85,7 @@ namespace ObveVex
             this.label16 = new System.Windows.Forms.Label();
             this.MMSlips = new System.Windows.Forms.TabPage();
             this.label21 = new System.Windows.Forms.Label();
-            this.txt = new System.Windows.Forms.TextBox();
+            this.txtMMSlipQuery = new System.Windows.Forms.TextBox();
             this.label19 = new System.Windows.Forms.Label();
             this.txtMMSlipUUID = new System.Windows.Forms.TextBox();
             this.btnMMSlip = new System.Windows.Forms.Button();
@@ -125,7 +125,7 @@ namespace ObveVex
             this.txtResult = new System.Windows.Forms.RichTextBox();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.grdData = new System.Windows.Forms.DataGridView();
-            this.txtMMSlipQuery.SuspendLayout();
+            this.groupBox1.SuspendLayout();
             this.httpMtd.SuspendLayout();
             this.tabControl2.SuspendLayout();
             this.dataQuery.SuspendLayout();
@@ -141,40 +141,40 @@ namespace ObveVex
             ((System.ComponentModel.ISupportInitialize)(this.grdData)).BeginInit();
             this.SuspendLayout();
             // 
-            // txtMMSlipQuery
+            // groupBox1
             // 
-            this.txtMMSlipQuery.Controls.Add(this.chkuseresult);
-            this.txtMMSlipQuery.Controls.Add(this.httpMtd);
-            this.txtMMSlipQuery.Controls.Add(this.txtDexRestServiceEndPoint);
-            this.txtMMSlipQuery.Controls.Add(this.label18);
-            this.txtMMSlipQuery.Controls.Add(this.tabControl2);
-            this.txtMMSlipQuery.Controls.Add(this.txtRestServiceEndPoint);
-            this.txtMMSlipQuery.Controls.Add(this.label10);
-            this.txtMMSlipQuery.Controls.Add(this.txtClientToken);
-            this.txtMMSlipQuery.Controls.Add(this.label9);
-            this.txtMMSlipQuery.Controls.Add(this.label8);
-            this.txtMMSlipQuery.Controls.Add(this.txtLang);
-            this.txtMMSlipQuery.Controls.Add(this.label7);
-            this.txtMMSlipQuery.Controls.Add(this.txtFirmNo);
-            this.txtMMSlipQuery.Controls.Add(this.label6);
-            this.txtMMSlipQuery.Controls.Add(this.txtPassword);
-            this.txtMMSlipQuery.Controls.Add(this.label5);
-            this.txtMMSlipQuery.Controls.Add(this.txtUsername);
-            this.txtMMSlipQuery.Controls.Add(this.label4);
-            this.txtMMSlipQuery.Controls.Add(this.txtToken);
-            this.txtMMSlipQuery.Controls.Add(this.label3);
-            this.txtMMSlipQuery.Controls.Add(this.txtServerPort);
-            this.txtMMSlipQuery.Controls.Add(this.label2);
-            this.txtMMSlipQuery.Controls.Add(this.txtServerIP);
-            this.txtMMSlipQuery.Controls.Add(this.btnLogout);
-            this.txtMMSlipQuery.Controls.Add(this.btnLogin);
-            this.txtMMSlipQuery.Dock = System.Windows.Forms.DockStyle.Top;
-            this.txtMMSlipQuery.Location = new System.Drawing.Point(0, 0);
-            this.txtMMSlipQuery.Name = "txtMMSlipQuery";
-            this.txtMMSlipQuery.Size = new System.Drawing.Size(1037, 369);
-            this.txtMMSlipQuery.TabIndex = 0;
-            this.txtMMSlipQuery.TabStop = false;
-            this.txtMMSlipQuery.Text = "Server Info";
+            this.groupBox1.Controls.Add(this.chkuseresult);
+            this.groupBox1.Controls.Add(this.httpMtd);
+            this.groupBox1.Controls.Add(this.txtDexRestServiceEndPoint);
+            this.groupBox1.Controls.Add(this.label18);
+            this.groupBox1.Controls.Add(this.tabControl2);
+            this.groupBox1.Controls.Add(this.txtRestServiceEndPoint);
+            this.groupBox1.Controls.Add(this.label10);
+            this.groupBox1.Controls.Add(this.txtClientToken);
+            this.groupBox1.Controls.Add(this.label9);
+            this.groupBox1.Controls.Add(this.label8);
+            this.groupBox1.Controls.Add(this.txtLang);
+            this.groupBox1.Controls.Add(this.label7);
+            this.groupBox1.Controls.Add(this.txtFirmNo);
+            this.groupBox1.Controls.Add(this.label6);
+            this.groupBox1.Controls.Add(this.txtPassword);
+            this.groupBox1.Controls.Add(this.label5);
+            this.groupBox1.Controls.Add(this.txtUsername);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.txtToken);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.txtServerPort);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.txtServerIP);
+            this.groupBox1.Controls.Add(this.btnLogout);
+            this.groupBox1.Controls.Add(this.btnLogin);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox1.Location = new System.Drawing.Point(0, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(1037, 369);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Server Info";
             // 
             // chkuseresult
             // 
@@ -569,7 +569,7 @@ namespace ObveVex
             // MMSlips
             // 
             this.MMSlips.Controls.Add(this.label21);
-            this.MMSlips.Controls.Add(this.txt);
+            this.MMSlips.Controls.Add(this.txtMMSlipQuery);
             this.MMSlips.Controls.Add(this.label19);
             this.MMSlips.Controls.Add(this.txtMMSlipUUID);
             this.MMSlips.Controls.Add(this.btnMMSlip);
@@ -591,13 +591,13 @@ namespace ObveVex
             this.label21.TabIndex = 50;
             this.label21.Text = "MMSlip Query";
             // 
-            // txt
+            // txtMMSlipQuery
             // 
-            this.txt.Location = new System.Drawing.Point(84, 72);
-            this.txt.Name = "txt";
-            this.txt.Size = new System.Drawing.Size(626, 20);
-            this.txt.TabIndex = 49;
-            this.txt.Text = "?expandLevel=2";
+            this.txtMMSlipQuery.Location = new System.Drawing.Point(84, 72);
+            this.txtMMSlipQuery.Name = "txtMMSlipQuery";
+            this.txtMMSlipQuery.Size = new System.Drawing.Size(626, 20);
+            this.txtMMSlipQuery.TabIndex = 49;
+            this.txtMMSlipQuery.Text = "?expandLevel=2";
             // 
             // label19
             // 
@@ -973,12 +973,12 @@ namespace ObveVex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1037, 663);
             this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.txtMMSlipQuery);
+            this.Controls.Add(this.groupBox1);
             this.Name = "frmRestTest";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DorraNix REST Test Client";
-            this.txtMMSlipQuery.ResumeLayout(false);
-            this.txtMMSlipQuery.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
             this.httpMtd.ResumeLayout(false);
             this.httpMtd.PerformLayout();
             this.tabControl2.ResumeLayout(false);
@@ -1003,7 +1003,7 @@ namespace ObveVex
 
         #endregion
 
-        private System.Windows.Forms.GroupBox txtMMSlipQuery;
+        private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Button btnLogout;
         private System.Windows.Forms.Button btnLogin;
@@ -1066,7 +1066,7 @@ namespace ObveVex
         private System.Windows.Forms.ComboBox cmbMMSlipUrl;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.TextBox txt;
+        private System.Windows.Forms.TextBox txtMMSlipQuery;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.TextBox txtOrderQuery;
         private System.Windows.Forms.GroupBox httpMtd;

@@ -567,8 +567,8 @@ namespace ObveVex
                 {
                     if (cmbMMSlipUrl.SelectedItem.ToString().IndexOf("{UUID}", 0) > 0)
                     {
-                        if (txt.Text.Trim() != "" && cmbMMSlipUrl.SelectedIndex == 0)
-                            _url = _url.Replace("{UUID}", _MMSlipUUID.ToString().Trim() + txt.Text.Trim());
+                        if (txtMMSlipQuery.Text.Trim() != "" && cmbMMSlipUrl.SelectedIndex == 0)
+                            _url = _url.Replace("{UUID}", _MMSlipUUID.ToString().Trim() + txtMMSlipQuery.Text.Trim());
                         else
                             _url = _url.Replace("{UUID}", _MMSlipUUID.ToString().Trim());
                     }
@@ -577,9 +577,9 @@ namespace ObveVex
                         // For material slips, only entries 0 and 1 have the query appended. Entry
                         // 1 contains "{UUID}" and is handled above, so in practice this is entry
                         // 0.
-                        if (txt.Text.Trim() != "" && cmbMMSlipUrl.SelectedIndex <=1)
+                        if (txtMMSlipQuery.Text.Trim() != "" && cmbMMSlipUrl.SelectedIndex <=1)
                         {
-                            _url += txt.Text.Trim();
+                            _url += txtMMSlipQuery.Text.Trim();
                         }
                     }
                 }
@@ -1576,7 +1576,7 @@ namespace ObveVex
             txtMMSlipUUID.Enabled = Status;
             txtOrderUUID.Enabled = Status;
             txtOrderQuery.Enabled = Status;
-            txt.Enabled = Status;
+            txtMMSlipQuery.Enabled = Status;
             cmbMMSlipUrl.SelectedIndex = 0;
             cmbOrderUrl.SelectedIndex = 0;
             cmbOrderUrl.Enabled = Status;

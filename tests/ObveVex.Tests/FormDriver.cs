@@ -179,7 +179,7 @@ namespace ObveVex.Tests
         public static readonly Dictionary<string, string[]> TabControls = new Dictionary<string, string[]>()
         {
             { "Orders", new[] { "btnOrderCall", "cmbOrderUrl", "txtOrderUUID", "txtOrderQuery" } },
-            { "MMSlips", new[] { "btnMMSlip", "cmbMMSlipUrl", "txtMMSlipUUID", "txt" } },
+            { "MMSlips", new[] { "btnMMSlip", "cmbMMSlipUrl", "txtMMSlipUUID", "txtMMSlipQuery" } },
             { "Invoices", new[] { "btnInvoiceCall", "cmbInvoiceUrl", "txtInvoiceUUID", "txtInvoiceQuery" } }
         };
 
