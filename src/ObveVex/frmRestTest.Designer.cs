@@ -537,7 +537,7 @@ namespace ObveVex
             this.btnOrderCall.TabIndex = 41;
             this.btnOrderCall.Text = "Get Call";
             this.btnOrderCall.UseVisualStyleBackColor = true;
-            this.btnOrderCall.Click += new System.EventHandler(this.button1_Click);
+            this.btnOrderCall.Click += new System.EventHandler(this.btnOrderCall_Click);
             // 
             // cmbOrderUrl
             // 
@@ -624,7 +624,7 @@ namespace ObveVex
             this.btnMMSlip.TabIndex = 46;
             this.btnMMSlip.Text = "Get Call";
             this.btnMMSlip.UseVisualStyleBackColor = true;
-            this.btnMMSlip.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnMMSlip.Click += new System.EventHandler(this.btnMMSlip_Click);
             // 
             // cmbMMSlipUrl
             // 

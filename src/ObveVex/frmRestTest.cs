@@ -416,7 +416,7 @@ namespace ObveVex
 
         }
 
-        private async void button1_Click(object sender, EventArgs e)//orders
+        private async void btnOrderCall_Click(object sender, EventArgs e)//orders
         {
             tabControl1.SelectedIndex = 0;
             grdData.DataSource = null;
@@ -516,7 +516,7 @@ namespace ObveVex
             }
         }
 
-        private async void button1_Click_1(object sender, EventArgs e)//MMSlip
+        private async void btnMMSlip_Click(object sender, EventArgs e)//MMSlip
         {
             tabControl1.SelectedIndex = 0;
             grdData.DataSource = null;
