@@ -240,10 +240,10 @@ namespace ObveVex
                     // it under that name.
                     _dqp.className = "com.lbs.ws.query.DataQueryParams";
                     _dqp.instance = new Instance();
-                    _dqp.instance.enabledTerms = txtTerms.Text.ToString();
+                    _dqp.instance.enabledTerms = txtTerms.Text;
                     // The firm number is read directly from the text box and must parse as an
                     // integer, or the click throws.
-                    _dqp.instance.firm = int.Parse(txtFirmNo.Text.ToString());
+                    _dqp.instance.firm = int.Parse(txtFirmNo.Text);
                     _dqp.instance.maxRowCount = _maxCount;
                     // The period is fixed at 1 and is not taken from the form.
                     _dqp.instance.period = 1;
@@ -431,9 +431,8 @@ namespace ObveVex
                     _httpMethod = HttpMethod.Post;
                     if (!chkuseresult.Checked)
                     {
-                        object _obj=null;
-                            // A new sample order with a random slip number is built on every POST.
-                            _obj = CreateOrderJson_New();
+                        // A new sample order with a random slip number is built on every POST.
+                        object _obj = CreateOrderJson_New();
 
                          // Nulls are omitted and dates are written in ISO form, so unset DTO
                          // fields never reach the service.
@@ -443,10 +442,9 @@ namespace ObveVex
                         _requestText = JsonConvert.SerializeObject(_obj, settings); //object to string
                         // The outgoing body is shown first, and then replaced by the response once
                         // the call returns.
-                        DisplayResult(_requestText.ToString());
+                        DisplayResult(_requestText);
                     }
                     else { _requestText = txtResult.Text; }
-                    _requestText = _requestText.ToString();  
                 }
                 else if(rbPut.Checked)
                 {
@@ -480,9 +478,9 @@ namespace ObveVex
                         // Index 0 has no "{UUID}" placeholder, so within this branch the query
                         // text is never appended. Only the bare UUID is used.
                         if (txtOrderQuery.Text.Trim() != "" && cmbOrderUrl.SelectedIndex == 0)
-                            _url = _url.Replace("{UUID}", _OrderUUID.ToString().Trim() + txtOrderQuery.Text.Trim());
+                            _url = _url.Replace("{UUID}", _OrderUUID.Trim() + txtOrderQuery.Text.Trim());
                         else
-                            _url = _url.Replace("{UUID}", _OrderUUID.ToString().Trim());
+                            _url = _url.Replace("{UUID}", _OrderUUID.Trim());
                     }
                     else
                     {
@@ -537,10 +535,9 @@ namespace ObveVex
                         settings.NullValueHandling = NullValueHandling.Ignore;
                         settings.DateFormatHandling = DateFormatHandling.IsoDateFormat;
                         _requestText = JsonConvert.SerializeObject(_obj, settings); //object to string
-                        DisplayResult(_requestText.ToString());
+                        DisplayResult(_requestText);
                     }
                     else { _requestText = txtResult.Text; }
-                    _requestText = _requestText.ToString(); 
                 }
                 else if (rbPut.Checked)
                 {
@@ -568,9 +565,9 @@ namespace ObveVex
                     if (cmbMMSlipUrl.SelectedItem.ToString().IndexOf("{UUID}", 0) > 0)
                     {
                         if (txtMMSlipQuery.Text.Trim() != "" && cmbMMSlipUrl.SelectedIndex == 0)
-                            _url = _url.Replace("{UUID}", _MMSlipUUID.ToString().Trim() + txtMMSlipQuery.Text.Trim());
+                            _url = _url.Replace("{UUID}", _MMSlipUUID.Trim() + txtMMSlipQuery.Text.Trim());
                         else
-                            _url = _url.Replace("{UUID}", _MMSlipUUID.ToString().Trim());
+                            _url = _url.Replace("{UUID}", _MMSlipUUID.Trim());
                     }
                     else
                     {
@@ -692,7 +689,6 @@ namespace ObveVex
         /// </summary>
         public object CreateMMSlipJson()
         {
-            int _LineNo = 0;
             DateTime _dt = DateTime.Now;
             Random rnd = new Random();
             int _no = rnd.Next(0, 1000000001);
@@ -705,7 +701,7 @@ namespace ObveVex
             _MonthEndMMSlip.slipType = 1;                                                                     //Slip Type 
             _MonthEndMMSlip.iOCategory = 1;                                                                   //IOCategory 
             _MonthEndMMSlip.category = 1;                                                                     //Category 
-            _MonthEndMMSlip.slipNumber = _FaturaNo.ToString();                                                           //Fatura Numarası
+            _MonthEndMMSlip.slipNumber = _FaturaNo;                                                           //Fatura Numarası
             _MonthEndMMSlip.slipDate = _dt;                                                                   //Trnsaction date 
             _MonthEndMMSlip.aRPRef = new clsReferenceCode() { code = ".A1", reference = 37 };                     //Cari Kod
             _MonthEndMMSlip.sourceDivisionRef = new clsRefrenceCompanyDomainId() { code = "01", reference = 1, firmRef = new clsCompanyDomainId() { companynr = 1, reference = 1 } };
@@ -747,7 +743,7 @@ namespace ObveVex
             _MMTrnItems1.sourceWHRef = new clsRefrenceCompanyDomainId() { code = "01.01.02", reference = 4, firmRef = new clsCompanyDomainId() { companynr = 1, reference = 1 } };
             _MMTrnItems1.iOCategory = 1;                                                                      //IOCategory 
 
-            _MMTrnItems1.mMSlipRef = new clsSlipRef() { slipNumber = _FaturaNo.ToString(), category = 1, slipType = 1};    //Fatura no
+            _MMTrnItems1.mMSlipRef = new clsSlipRef() { slipNumber = _FaturaNo, category = 1, slipType = 1};    //Fatura no
             _MMTrnItems1.mMSlipLineOrder = 1;
 
             _MMTrnItems1.aRPRef = new clsReferenceCode() { code = ".A1", reference = 37 };                                   //Cari Kod
@@ -822,7 +818,7 @@ namespace ObveVex
             LOInvoiceData _targetObj = new LOInvoiceData();
             _targetObj.category = 2;
             _targetObj.invoiceType = 8;
-            _targetObj.invoiceNumber = _seriesNo.ToString();
+            _targetObj.invoiceNumber = _seriesNo;
             _targetObj.invoiceDate = _dt;
             _targetObj.preassgDate = _dt;
             _targetObj.gLPostingFlags = 15;
@@ -972,13 +968,13 @@ namespace ObveVex
             {
                 slipType = 8,
                 category = 2,
-                slipNumber = _FaturaNo.ToString()
+                slipNumber = _FaturaNo
             };
             _target.mMSlipLineOrder = 1;
             _target.invoiceRef = new clsInvoiceRef()
             {
                 invoiceType = 8,
-                invoiceNumber = _seriesNo.ToString()
+                invoiceNumber = _seriesNo
             };
             _target.aRPRef = new clsReferenceCode()
             {
@@ -1006,9 +1002,9 @@ namespace ObveVex
                 slipType = 8,
                 iOCategory = 3,
                 category = 2,
-                slipNumber = _FaturaNo.ToString(),
+                slipNumber = _FaturaNo,
                 slipDate = _dt,
-                invoiceNumber = _seriesNo.ToString(),
+                invoiceNumber = _seriesNo,
                 invoiceFlag = 1,
                 inUseFlag = 1,
                 invoiceType = 8,
@@ -1023,7 +1019,7 @@ namespace ObveVex
                 deductionPart2 = 3,
                 invoiceRef = new clsInvoiceRef()
                 {
-                    invoiceNumber = _seriesNo.ToString(),
+                    invoiceNumber = _seriesNo,
                     invoiceType = 8
                 },
                 aRPRef = new clsReferenceCode()
@@ -1149,12 +1145,12 @@ namespace ObveVex
             {
                 slipType = 8,
                 category = 2,
-                slipNumber = _FaturaNo.ToString()
+                slipNumber = _FaturaNo
             };
             _target.invoiceRef = new clsInvoiceRef()
             {
                 invoiceType = 8,
-                invoiceNumber = _seriesNo.ToString()
+                invoiceNumber = _seriesNo
             };
             _target.aRPRef = new clsReferenceCode()
             {
@@ -1182,9 +1178,9 @@ namespace ObveVex
                 slipType = 8,
                 iOCategory = 3,
                 category = 2,
-                slipNumber = _FaturaNo.ToString(),
+                slipNumber = _FaturaNo,
                 slipDate = _dt,
-                invoiceNumber = _seriesNo.ToString(),
+                invoiceNumber = _seriesNo,
                 invoiceFlag = 1,
                 inUseFlag = 1,
                 invoiceType = 8,
@@ -1199,7 +1195,7 @@ namespace ObveVex
                 deductionPart2 = 3,
                 invoiceRef = new clsInvoiceRef()
                 {
-                    invoiceNumber = _seriesNo.ToString(),
+                    invoiceNumber = _seriesNo,
                     invoiceType = 8
                 },
                 aRPRef = new clsReferenceCode()
@@ -1280,7 +1276,7 @@ namespace ObveVex
                                 extraProps = new WSExtraProperty()
                                 {
                                     name = "InvoiceNumber",
-                                    value = _seriesNo.ToString()
+                                    value = _seriesNo
                                 }
                             },new clsParentSlipRef()
                             {
@@ -1331,9 +1327,9 @@ namespace ObveVex
                 slipType = 8,
                 iOCategory = 3,
                 category = 2,
-                slipNumber = _FaturaNo.ToString(),
+                slipNumber = _FaturaNo,
                 slipDate = _dt,
-                invoiceNumber = _seriesNo.ToString(),
+                invoiceNumber = _seriesNo,
                 invoiceFlag = 1,
                 inUseFlag = 1,
                 invoiceType = 8,
@@ -1349,7 +1345,7 @@ namespace ObveVex
                 invoiceRef = new clsInvoiceRef()
                 {
                     invoiceType = 8,
-                    invoiceNumber = _seriesNo.ToString()
+                    invoiceNumber = _seriesNo
                 },
                 aRPRef = new clsReferenceCode()
                 {
@@ -1632,10 +1628,9 @@ namespace ObveVex
                         settings.NullValueHandling = NullValueHandling.Ignore;
                         settings.DateFormatHandling = DateFormatHandling.IsoDateFormat;
                         _requestText = JsonConvert.SerializeObject(_obj, settings); //object to string
-                        DisplayResult(_requestText.ToString());
+                        DisplayResult(_requestText);
                     }
                     else { _requestText = txtResult.Text; }
-                    _requestText = _requestText.ToString();
 
                 }
                 else if (rbPut.Checked)
@@ -1665,9 +1660,9 @@ namespace ObveVex
                     if (cmbInvoiceUrl.SelectedItem.ToString().IndexOf("{UUID}", 0) > 0)
                     {
                         if (txtInvoiceQuery.Text.Trim() != "" && cmbInvoiceUrl.SelectedIndex == 0)
-                            _url = _url.Replace("{UUID}", _InvoiceUUID.ToString().Trim() + txtInvoiceQuery.Text.Trim());
+                            _url = _url.Replace("{UUID}", _InvoiceUUID.Trim() + txtInvoiceQuery.Text.Trim());
                         else
-                            _url = _url.Replace("{UUID}", _InvoiceUUID.ToString().Trim());
+                            _url = _url.Replace("{UUID}", _InvoiceUUID.Trim());
                     }
                     // As in the other tabs, the query text is appended only for GET requests, here
                     // on entries 0 to 2.
