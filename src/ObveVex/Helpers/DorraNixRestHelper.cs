@@ -284,9 +284,7 @@ namespace ObveVex.Helpers
 
                 if (restResult.HasSucceeded)
                 {
-                    T toBeReturn = JsonConvert.DeserializeObject<T>(restResult.ResultObject.ToString());                    
-
-                    result.Result = toBeReturn; 
+                    result.Result = JsonConvert.DeserializeObject<T>(restResult.ResultObject.ToString());
                 }
                 else
                 {
